@@ -126,7 +126,7 @@ public static class Play1Host
 					s += " " + j.ToString () + " " + GameObject.Find ("Button" + j.ToString ()).GetComponent<Image> ().sprite.name;
 				s += "\n";
 			}
-			s += "song: " + Text ("TextSong") + " | mode: " + Text ("TextMode") + " | score: " + Text ("ScoreGO")
+			s += "song: " + Text ("TextSong") + " | mode: " + Text ("TextMode") + " | score: " + Script.CrScore.ToString () + " (shown: " + Text ("ScoreGO") + ")"
 				+ " | " + Text ("EasyGO") + " | diamonds: " + Text ("TextDiamonds") + "\n";
 			s += "canvases: " + string.Join (" ", Canvases.Where (c => GameObject.Find (c).GetComponent<Canvas> ().enabled)) + "\n";
 		}

@@ -410,7 +410,7 @@ public class Play1Script : MonoBehaviour
 			tx1.text = "Tiles Easy";
 		}
 		Text txt1 = EasyGO.GetComponent<Text> ();
-		txt1.text = "BEST SCORE: " + PlayerPrefs.GetInt("HIGHSCORE").ToString();
+		txt1.text = "BEST SCORE: " + PlayerPrefs.GetInt(HIGHSCORE).ToString();
 		txt1 = ScoreGO.GetComponent<Text> ();
 		txt1.text = "";
 
@@ -2029,7 +2029,8 @@ public class Play1Script : MonoBehaviour
 	}
 	/// <summary>
 	/// Per frame: one-time end-of-run bookkeeping, pause toggle, ad timing, failure blink, two-tap
-	/// timeout and the tile shift requested through KTChuyenNguoc.
+	/// timeout, the scroll (DiChuyen) while the run is on and the tile shift requested through
+	/// KTChuyenNguoc.
 	/// </summary>
 	void Update()
 	{
@@ -2136,9 +2137,12 @@ public class Play1Script : MonoBehaviour
 			PlayFail ();
 			KetThuc = true;
 		}
-		// KTChuyenNguoc is public and is never set true in this class. It moves all twenty tiles
-		// by kc, puts the four tiles from NhomBi back at Button1's starting height, blanked, and
-		// ends the run. NhomBi must be 1 to 17 for all four Button names to exist.
+		if (BatDau && !KetThuc) {
+			DiChuyen ();
+		}
+		// DiChuyen sets KTChuyenNguoc when a black tile leaves the screen. It moves all twenty
+		// tiles back up by kc, puts the four tiles from NhomBi at Button1's starting height,
+		// blanked, and ends the run. NhomBi is 1, 5, 9, 13 or 17.
 		if(KTChuyenNguoc)
 		{
 			for (int j = 1; j < 21; j++) {
@@ -2165,6 +2169,68 @@ public class Play1Script : MonoBehaviour
 		// 2π).
 		if (KTHighScore) {
 			textnewbest.color = new Color(textnewbest.color.r, textnewbest.color.g, textnewbest.color.b, Mathf.Sin(Time.time*40.0f));
+		}
+	}
+	/// <summary>
+	/// Moves Button1 to Button20 down by Speed. A row that has gone below Button100 ends the run if
+	/// a tile of it is still black; else it goes back up by kcc as the next row, black in column
+	/// RanDArray [PosRD], and where MotHai asks for two taps in a second column too.
+	/// </summary>
+	private void DiChuyen()
+	{
+		GameObject go = GameObject.Find ("Button100");
+		for (int j = 1; j < 21; j++) {
+			gox = GameObject.Find ("Button" + j.ToString ());
+			Vt3Tam = gox.transform.position;
+			Vt3Tam.y -= Speed * Time.deltaTime;
+			gox.transform.position = Vt3Tam;
+		}
+		for (int n = 1; n < 21; n += 4) {
+			gox = GameObject.Find ("Button" + n.ToString ());
+			if (gox.transform.position.y < go.transform.position.y) {
+				for (int j = n; j < n + 4; j++) {
+					imx = GameObject.Find ("Button" + j.ToString ()).GetComponent<Image> ();
+					if (imx.sprite == BlackS) {
+						Speed = 0;
+						PlayFail ();
+						ButtonBiBlink = "Button" + j.ToString ();
+						MauBiBlink = BlackS;
+						NhomBi = n;
+						KTChuyenNguoc = true;
+						return;
+					}
+				}
+				for (int j = n; j < n + 4; j++) {
+					gox = GameObject.Find ("Button" + j.ToString ());
+					Vt3Tam = gox.transform.position;
+					Vt3Tam.y += kcc;
+					gox.transform.position = Vt3Tam;
+					imx = gox.GetComponent<Image> ();
+					imx.sprite = WhiteS;
+				}
+				// After 100 back to 0: Awake keeps RanDArray [100] off the column of RanDArray [0].
+				if (PosRD < 100) {
+					PosRD++;
+				} else {
+					PosRD = 0;
+				}
+				if (BienChayMau < DoDaiBai - 1) {
+					BienChayMau++;
+				} else {
+					BienChayMau = 0;
+				}
+				int g_1 = n - 1 + RanDArray [PosRD];
+				imx = GameObject.Find ("Button" + g_1.ToString ()).GetComponent<Image> ();
+				imx.sprite = BlackS;
+				if (MotHai [BienChayMau] == 2) {
+					do {
+						g_1 = UnityEngine.Random.Range (1, 5);
+					} while (g_1 == RanDArray [PosRD]);
+					g_1 = n - 1 + g_1;
+					imx = GameObject.Find ("Button" + g_1.ToString ()).GetComponent<Image> ();
+					imx.sprite = BlackS;
+				}
+			}
 		}
 	}
 
