@@ -15,8 +15,7 @@ public static class Play1Host
 
 	public static void Main (string[] args)
 	{
-		Begin (args);
-		Console.Write (Show ());
+		Console.Write (Begin (args));
 		string line;
 		while (!Engine.Ended && (line = Console.ReadLine ()) != null) {
 			Console.WriteLine ("> " + line);
@@ -25,15 +24,17 @@ public static class Play1Host
 	}
 
 	/// <summary>
-	/// Hands over song, mode and sample set as the menu does, and loads scene "Play1".
+	/// Hands over song, mode and sample set as the menu does, loads scene "Play1" and returns the
+	/// screen.
 	/// </summary>
-	public static void Begin (string[] args)
+	public static string Begin (string[] args)
 	{
 		Engine.RegisterScene ("Play1", Build);
 		PlayerPrefs.SetInt ("BaiChon", int.Parse (args [0]));
 		PlayerPrefs.SetInt ("EasyMode", args [1] == "easy" ? 1 : 0);
 		PlayerPrefs.SetInt ("Piano", args [2] == "g" ? 0 : 1);
 		SceneManager.LoadScene ("Play1");
+		return Show ();
 	}
 
 	/// <summary>
