@@ -12,7 +12,7 @@ namespace UnityEngine
 		string className;
 		List<string> calls = new List<string> ();
 
-		public AndroidJavaObject (string className, params object[] args)
+		public AndroidJavaObject (string className)
 		{
 			this.className = className;
 		}
