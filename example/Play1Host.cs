@@ -13,14 +13,23 @@ public static class Play1Host
 	const float Step = 1f / 60f;
 	static readonly string[] Canvases = { "CanvasGO", "CanvasWait", "CanvasPlay", "CanvasGuide", "CanvasQuit" };
 
-	public static void Main (string[] args)
+	public static int Main (string[] args)
 	{
+		int song;
+		if (args.Length != 3 || !int.TryParse (args [0], out song) || song < 1 || song > 21
+			|| args [1] != "easy" && args [1] != "hard" || args [2] != "g" && args [2] != "s") {
+			Console.WriteLine ("usage: dotnet run --project example -- SONG(1-21) easy|hard g|s");
+			return 1;
+		}
 		Console.Write (Begin (args));
 		string line;
 		while (!Engine.Ended && (line = Console.ReadLine ()) != null) {
+			if (line.Trim () == "")
+				continue;
 			Console.WriteLine ("> " + line);
 			Console.Write (Run (line));
 		}
+		return 0;
 	}
 
 	/// <summary>
@@ -74,20 +83,26 @@ public static class Play1Host
 	}
 
 	/// <summary>
-	/// Runs one command and returns the screen after it.
+	/// Runs one command and returns the screen after it, or one line saying it can't run it.
 	/// </summary>
 	public static string Run (string line)
 	{
 		string[] words = line.Split (' ', StringSplitOptions.RemoveEmptyEntries);
 		int frames = 1;
+		float seconds = 0;
 		KeyCode? key = null;
+		if (!(words [0] == "tap" && words.Length > 1 && words.Skip (1).All (n => Found ("Button" + n + "Click"))
+			|| words [0] == "wait" && words.Length == 2 && float.TryParse (words [1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)
+			|| words [0] == "escape" && words.Length == 1
+			|| words [0] == "click" && words.Length == 2 && Found (words [1])))
+			return "can't run: " + line + "\n";
 		switch (words [0]) {
 		case "tap":
 			foreach (string n in words.Skip (1))
 				Invoke ("Button" + n + "Click");
 			break;
 		case "wait":
-			frames = Math.Max (1, (int)Math.Round (float.Parse (words [1], CultureInfo.InvariantCulture) / Step));
+			frames = Math.Max (1, (int)Math.Round (seconds / Step));
 			break;
 		case "escape":
 			key = KeyCode.Escape;
@@ -103,9 +118,14 @@ public static class Play1Host
 		return Show ();
 	}
 
+	static bool Found (string method)
+	{
+		return typeof(Play1Script).GetMethod (method, Type.EmptyTypes) != null;
+	}
+
 	static void Invoke (string method)
 	{
-		typeof(Play1Script).GetMethod (method).Invoke (Script, null);
+		typeof(Play1Script).GetMethod (method, Type.EmptyTypes).Invoke (Script, null);
 	}
 
 	static string Text (string name)
