@@ -254,13 +254,11 @@ public class Play1Script : MonoBehaviour
 		});
 		Social.ReportScore(PlayerPrefs.GetInt ("HighScorePlay3"), "LEADERBOARD_ID_CLASSIC_HARD",(bool success) => {
 		});
-		Social.ShowLeaderboardUI();	
 		Social.ReportScore(PlayerPrefs.GetInt ("HighScorePlay4"), "LEADERBOARD_ID_ROTATION_MODE",(bool success) => {
 		});
 		Social.ReportScore(PlayerPrefs.GetInt ("HighScorePlay5"), "LEADERBOARD_ID_BATHROOM_MODE",(bool success) => {
 		});
 		Social.ShowLeaderboardUI();	
-		Social.ShowLeaderboardUI();			
 	}
 
 	void Start()
@@ -356,7 +354,7 @@ public class Play1Script : MonoBehaviour
 			}
 			if(PlayerPrefs.GetInt ("Un10") == 0)
 			{
-				if (PlayerPrefs.GetInt ("HighScorePlay2") < 300 || PlayerPrefs.GetInt ("HighScorePlay3") < 300) {
+				if (PlayerPrefs.GetInt ("HighScorePlay2") > 300 || PlayerPrefs.GetInt ("HighScorePlay3") > 300) {
 					PlayerPrefs.SetInt ("Un10", 1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_THE_JUDGE", 100.0f,
 						(bool success) => {
@@ -365,7 +363,7 @@ public class Play1Script : MonoBehaviour
 			}
 			if(PlayerPrefs.GetInt ("Un11") == 0)
 			{
-				if (PlayerPrefs.GetInt ("HighScorePlay2") < 200 || PlayerPrefs.GetInt ("HighScorePlay3") < 200) {
+				if (PlayerPrefs.GetInt ("HighScorePlay2") > 200 || PlayerPrefs.GetInt ("HighScorePlay3") > 200) {
 					PlayerPrefs.SetInt ("Un11", 1);
 					Social.ReportProgress ("ACHIEVEMENT_ID_THE_ADDICT", 100.0f,
 						(bool success) => {
@@ -832,7 +830,7 @@ public class Play1Script : MonoBehaviour
 					gox1 = GameObject.Find ("Button" + j.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -897,7 +895,7 @@ public class Play1Script : MonoBehaviour
 					gox1 = GameObject.Find ("Button" + j.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -955,7 +953,7 @@ public class Play1Script : MonoBehaviour
 					gox1 = GameObject.Find ("Button" + j.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;
@@ -1013,7 +1011,7 @@ public class Play1Script : MonoBehaviour
 					gox1 = GameObject.Find ("Button" + j.ToString ());
 					imx1 = gox1.GetComponent<Image> ();
 					if (imx1.sprite == BlackS) {
-						if (gox.transform.position.y > gox1.transform.position.y) {
+						if (gox.transform.position.y > gox1.transform.position.y && !KetThuc) {
 							Speed = 0;
 							KetThuc = true;
 							BDDemBlink = Time.time;

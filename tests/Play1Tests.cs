@@ -274,7 +274,10 @@ public class Play1Tests
 		Assert.Contains ("signed in to Play Games", Begin ("5 easy g", ("PlayGame", 1)));
 		Assert.Equal (1, PlayerPrefs.GetInt ("DaLogin"));
 
-		Assert.Contains ("achievement ACHIEVEMENT_ID_BRONZE_AWARD 100%", Begin ("5 easy g", ("DaLogin", 1), ("SoLanPlayNew", 10)));
+		screen = Begin ("5 easy g", ("DaLogin", 1), ("SoLanPlayNew", 10), ("HighScorePlay3", 250));
+		Assert.Contains ("achievement ACHIEVEMENT_ID_BRONZE_AWARD 100%", screen);
+		Assert.Contains ("achievement ACHIEVEMENT_ID_THE_ADDICT 100%", screen);
+		Assert.DoesNotContain ("THE_JUDGE", screen);
 		Assert.DoesNotContain ("BRONZE", Run ("click RePlayClick"));
 	}
 
