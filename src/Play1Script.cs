@@ -391,8 +391,7 @@ public class Play1Script : MonoBehaviour
 		HardGO = GameObject.Find ("HardGO");
 		ScoreGO = GameObject.Find ("ScoreGO");
 
-		Image im_1 = ImageGO.GetComponent<Image>();
-		im_1.sprite = RedS;
+		ImageGO.GetComponent<Image> ().sprite = RedS;
 
 		// The mode text and HIGHSCORE follow EasyMode. HIGHSCORE is the key Update compares and
 		// writes at the end of the run.
@@ -418,22 +417,10 @@ public class Play1Script : MonoBehaviour
 
 		// Opening tiles are Button6, Button11, Button14 and Button20, one per row in columns 2, 3,
 		// 2 and 4. These are the same columns as RanDArray[0..3] in Awake.
-		int g_1 = 6;
-		GameObject go_1 = GameObject.Find ("Button" + g_1.ToString ());
-		Image im_2 = go_1.GetComponent<Image> ();
-		im_2.sprite = BlackS;
-		g_1 = 11;
-		go_1 = GameObject.Find ("Button" + g_1.ToString ());
-		im_2 = go_1.GetComponent<Image> ();
-		im_2.sprite = BlackS;
-		g_1 = 14;
-		go_1 = GameObject.Find ("Button" + g_1.ToString ());
-		im_2 = go_1.GetComponent<Image> ();
-		im_2.sprite = BlackS;
-		g_1 = 20;
-		go_1 = GameObject.Find ("Button" + g_1.ToString ());
-		im_2 = go_1.GetComponent<Image> ();
-		im_2.sprite = BlackS;
+		GameObject.Find ("Button6").GetComponent<Image> ().sprite = BlackS;
+		GameObject.Find ("Button11").GetComponent<Image> ().sprite = BlackS;
+		GameObject.Find ("Button14").GetComponent<Image> ().sprite = BlackS;
+		GameObject.Find ("Button20").GetComponent<Image> ().sprite = BlackS;
 		// BaiChon 0 picks a random bought song, and 1 to 21 pick that song directly. Any other
 		// value leaves BaiDuocChon null for Init.
 		if (PlayerPrefs.GetInt ("BaiChon") == 0)
