@@ -2102,14 +2102,14 @@ public class Play1Script : MonoBehaviour
 		// used.
 		if (KTPhim1 == true && Time.time - TGPhim1 > TGGiuaHaiPhim) {
 			Speed = 0;
-			float kc_Y = 99999;
+			float lowestY = 99999;
 			int b = 1;
 			for (int j = 1; j < 21; j++) {
 				gox = GameObject.Find ("Button" + j.ToString ());
 				imx = gox.GetComponent<Image> ();
 				if (imx.sprite == BlackS) {
-					if (gox.transform.position.y < kc_Y) {
-						kc_Y = gox.transform.position.y;
+					if (gox.transform.position.y < lowestY) {
+						lowestY = gox.transform.position.y;
 						b = j;
 					}
 				}
@@ -2204,15 +2204,14 @@ public class Play1Script : MonoBehaviour
 				} else {
 					BienChayMau = 0;
 				}
-				int g_1 = n - 1 + RanDArray [PosRD];
-				imx = GameObject.Find ("Button" + g_1.ToString ()).GetComponent<Image> ();
+				int column = RanDArray [PosRD];
+				imx = GameObject.Find ("Button" + (n - 1 + column).ToString ()).GetComponent<Image> ();
 				imx.sprite = BlackS;
 				if (MotHai [BienChayMau] == 2) {
 					do {
-						g_1 = UnityEngine.Random.Range (1, 5);
-					} while (g_1 == RanDArray [PosRD]);
-					g_1 = n - 1 + g_1;
-					imx = GameObject.Find ("Button" + g_1.ToString ()).GetComponent<Image> ();
+						column = UnityEngine.Random.Range (1, 5);
+					} while (column == RanDArray [PosRD]);
+					imx = GameObject.Find ("Button" + (n - 1 + column).ToString ()).GetComponent<Image> ();
 					imx.sprite = BlackS;
 				}
 			}
