@@ -230,7 +230,7 @@ public class Play1Script : MonoBehaviour
 	public void TopClick()
 	{ClickS.Play ();
 		
-		GooglePlayGames.PlayGamesPlatform.Activate();
+		PlayGamesPlatform.Activate();
 
 		PlayerPrefs.SetInt ("PlayGame", 1);
 		Social.localUser.Authenticate((bool success) => {
@@ -731,7 +731,7 @@ public class Play1Script : MonoBehaviour
 
 		// sleepTimeout is global, so the screen stays awake after leaving this scene until
 		// something sets it back.
-		Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 
 		// Sign-in is tried here only if the player has opened the leaderboards before (TopClick
 		// sets PlayGame) and no sign-in has succeeded yet.
